@@ -8,18 +8,15 @@ namespace Outlook {
     /// .NET event wiring.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
     public delegate void ItemsEvents_ItemAddEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Item);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
     public delegate void ItemsEvents_ItemChangeEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Item);
     
     /// <summary>
     /// ItemRemove passes no argument, so a handler cannot learn which item was removed.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
     public delegate void ItemsEvents_ItemRemoveEventHandler();
     
     /// <summary>

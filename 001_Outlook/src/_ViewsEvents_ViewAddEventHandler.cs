@@ -6,6 +6,5 @@ namespace Outlook
 	/// Delegate for the ViewAdd event; hidden from COM, used only by managed subscribers.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void _ViewsEvents_ViewAddEventHandler([In][MarshalAs(UnmanagedType.Interface)] View View);
 }

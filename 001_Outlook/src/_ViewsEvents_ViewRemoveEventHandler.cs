@@ -5,7 +5,6 @@ namespace Outlook
 	/// <summary>
 	/// Delegate for the ViewRemove event; its signature must match the source method.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void _ViewsEvents_ViewRemoveEventHandler([In][MarshalAs(UnmanagedType.Interface)] View View);
 }

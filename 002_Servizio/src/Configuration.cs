@@ -16,7 +16,7 @@ namespace Servizio
     /// Configutation controls various options of the 
     /// application.
     /// </summary>
-    public class Configuration
+    public class Configuration : IConfiguration
     {
         #region Member Variables
         private static Configuration uniqueInstance;
@@ -421,6 +421,78 @@ namespace Servizio
             }
 
             return uniqueInstance;
+        }
+        #endregion
+
+        #region IConfiguration
+        public bool GetActionSwitchState(int index)
+        {
+            return actionSwitch.state[index];
+        }
+
+        public void SetActionSwitchState(int index, bool state)
+        {
+            actionSwitch.state[index] = state;
+        }
+
+        public int GetNumberOfActiveSchemas()
+        {
+            return activeSchema.NumberOfActiveSchemas;
+        }
+
+        public string GetActiveSchema(int index)
+        {
+            return activeSchema[index];
+        }
+
+        public void AddActiveSchema(string name)
+        {
+            activeSchema.AddSchema(name);
+        }
+
+        public void RemoveActiveSchema(int index)
+        {
+            activeSchema.RemoveSchema(index);
+        }
+
+        public int MoveActiveSchemaUp(int index)
+        {
+            return activeSchema.MoveSchema(index, true);
+        }
+
+        public int MoveActiveSchemaDown(int index)
+        {
+            return activeSchema.MoveSchema(index, false);
+        }
+
+        public string GetActiveFolder(int index)
+        {
+            return activeFolder[index];
+        }
+
+        public int GetNumberOfActiveFolders()
+        {
+            return activeFolder.NumberOfActiveFolders;
+        }
+
+        public void SetFolders(ArrayList selectedFolders)
+        {
+            activeFolder.SetFolders(selectedFolders);
+        }
+
+        public void SaveConfiguration()
+        {
+            WriteConfiguration();
+        }
+
+        public int GetNumberOfActions()
+        {
+            return numberOfActions;
+        }
+
+        public void SetNumberOfActions(int numberOfActions)
+        {
+            this.numberOfActions = numberOfActions;
         }
         #endregion
 

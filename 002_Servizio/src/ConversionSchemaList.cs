@@ -11,7 +11,7 @@ namespace Servizio
     /// A collection of ConversionSchdmas. Loads all Conversion Schemas from the 
     /// configuration directory of the application.
     /// </summary>
-    public class ConversionSchemaList
+    public class ConversionSchemaList : IConversionSchema
     {
         #region Member Variables
         /// <summary>
@@ -369,6 +369,78 @@ namespace Servizio
             return conversionSchemaValid;
         }
 
+        #endregion
+
+        #region IConversionSchema
+        public int GetNumberOfSchemas()
+        {
+            return NumberOfSchemas;
+        }
+
+        public string GetSchemaName(int index)
+        {
+            return this[index].name;
+        }
+
+        public string GetSchemaTitle(int index)
+        {
+            return this[index].title;
+        }
+
+        public string GetSchemaDescription(int index)
+        {
+            return this[index].description;
+        }
+
+        public int GetSchemaPriority(int index)
+        {
+            return this[index].priority;
+        }
+
+        public int GetNumberOfRules(int schemaIndex)
+        {
+            return this[schemaIndex].NumberOfRules;
+        }
+
+        public string GetIsolatePattern(int schemaIndex)
+        {
+            return this[schemaIndex].isolatePattern;
+        }
+
+        public string GetLogic(int schemaIndex, int ruleIndex)
+        {
+            return this[schemaIndex][ruleIndex].logic;
+        }
+
+        public string GetSearchPattern(int schemaIndex, int ruleIndex)
+        {
+            return this[schemaIndex][ruleIndex].searchPattern;
+        }
+
+        public string GetReplacePattern(int schemaIndex, int ruleIndex)
+        {
+            return this[schemaIndex][ruleIndex].replacePattern;
+        }
+
+        public string GetCharsPattern(int schemaIndex, int ruleIndex)
+        {
+            return this[schemaIndex][ruleIndex].charsPattern;
+        }
+
+        public ConversionSchema.CommentTreatments GetCommentTreatment(int schemaIndex)
+        {
+            return this[schemaIndex].commentTreatment;
+        }
+
+        public ArrayList GetDefaultList()
+        {
+            return GetDefault();
+        }
+
+        public void ReloadList()
+        {
+            Reload();
+        }
         #endregion
     }
 }
