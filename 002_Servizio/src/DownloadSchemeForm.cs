@@ -45,6 +45,10 @@ namespace Servizio
         /// </summary>
         private const int HttpDownloadTimeout = 30 * 1000; // 30 seconds
         private const string HttpSchemePath = "http://schemes.example/scheme/";
+        /// <summary>
+        /// The scheme server named by the appSettings key HttpSchemePath, else HttpSchemePath.
+        /// </summary>
+        private static readonly string SchemeServerPath = System.Configuration.ConfigurationManager.AppSettings["HttpSchemePath"] ?? HttpSchemePath;
 
         /// <summary>
         /// One instance per request. It carries the form so the static callbacks can report back to
@@ -196,13 +200,13 @@ namespace Servizio
             switch (state)
             {
                 case States.Content:
-                    HttpDownloadStart(HttpDownloadState.DownloadTypes.Content, HttpSchemePath, "");
+                    HttpDownloadStart(HttpDownloadState.DownloadTypes.Content, SchemeServerPath, "");
                     break;
                 case States.Download:
                     // All scheme requests are started at once and may complete in any order.
                     foreach (string filename in schemeContent)
                     {
-                        HttpDownloadStart(HttpDownloadState.DownloadTypes.Scheme, HttpSchemePath, filename);
+                        HttpDownloadStart(HttpDownloadState.DownloadTypes.Scheme, SchemeServerPath, filename);
                     }
                     break;
                 case States.Finish:
