@@ -16,7 +16,7 @@ namespace Servizio.Tests
         /// </summary>
         private const string ServerPrefix = "http://127.0.0.1:18081/";
 
-        private static string schema = TestFiles.Schema("Downloaded", "Heruntergeladen", "ALL", 1);
+        private static string schema = TestFiles.Schema("Downloaded", "Heruntergeladen für Zürich", "ALL", 1);
 
         [Fact]
         public void DownloadSavesOnlyValidSchemasInsideTheGivenFolder()
@@ -36,6 +36,7 @@ namespace Servizio.Tests
 
                 Assert.Equal("Success", TestFiles.Find(form, "labelResultSave").Text);
                 Assert.Equal(new string[] { "valid.xml" }, Directory.GetFiles(folder).Select(Path.GetFileName).ToArray());
+                Assert.Equal(schema, File.ReadAllText(folder + "valid.xml"));
                 Assert.Equal(new string[] { folder.TrimEnd(Path.DirectorySeparatorChar) }, Directory.GetFileSystemEntries(parent));
                 form.Close();
             }
@@ -95,7 +96,12 @@ namespace Servizio.Tests
                             break;
                     }
                     byte[] data = Encoding.UTF8.GetBytes(body);
-                    context.Response.OutputStream.Write(data, 0, data.Length);
+                    // The first write ends between the two bytes of the first 'ü', so the dialog reads it in two parts.
+                    int split = Math.Min(Encoding.UTF8.GetByteCount(body.Split('ü')[0]) + 1, data.Length);
+                    context.Response.OutputStream.Write(data, 0, split);
+                    context.Response.OutputStream.Flush();
+                    Thread.Sleep(50);
+                    context.Response.OutputStream.Write(data, split, data.Length - split);
                     context.Response.Close();
                 }
             }

@@ -76,6 +76,10 @@ namespace Servizio
             public byte[] responseBuffer;
             public System.IO.Stream responseStream;
             public StringBuilder responseData;
+            /// <summary>
+            /// Keeps the bytes of a character that a read splits until the next read completes it.
+            /// </summary>
+            public Decoder responseDecoder;
             public DownloadSchemeForm form;
 
             public HttpDownloadState(DownloadTypes downloadType, string path, string filename)
@@ -88,6 +92,7 @@ namespace Servizio
                 responseBuffer = new byte[BufferSize];
                 responseStream = null;
                 responseData = new StringBuilder("");
+                responseDecoder = Encoding.UTF8.GetDecoder();
                 form = null;
             }
         }
@@ -321,7 +326,9 @@ namespace Servizio
 
                 if (bytesRead > 0)
                 {
-                    httpDownloadState.responseData.Append(Encoding.UTF8.GetString(httpDownloadState.responseBuffer, 0, bytesRead));
+                    char[] chars = new char[httpDownloadState.responseDecoder.GetCharCount(httpDownloadState.responseBuffer, 0, bytesRead)];
+                    httpDownloadState.responseDecoder.GetChars(httpDownloadState.responseBuffer, 0, bytesRead, chars, 0);
+                    httpDownloadState.responseData.Append(chars);
                     httpDownloadState.responseStream.BeginRead(httpDownloadState.responseBuffer, 0, HttpDownloadState.BufferSize, new AsyncCallback(HttpReadCallBack), httpDownloadState);
                     return;
                 }
