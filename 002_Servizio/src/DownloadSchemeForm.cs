@@ -299,7 +299,7 @@ namespace Servizio
         // Handle, Response
         private static void HttpResponseCallback(IAsyncResult asyncResult)
         {
-            // On a WebException the state is still reported with an empty body, so the Download
+            // On an exception the state is still reported with an empty body, so the Download
             // step counts this file and can reach its total.
             HttpDownloadState httpDownloadState = (HttpDownloadState)asyncResult.AsyncState;
             try
@@ -313,12 +313,17 @@ namespace Servizio
                 Debugger.Log(0, "Exception", "HttpResponseCallback Exception!\nSource:" + webException.Source + "\nMessage:" + webException.Message + "\nStatus: " + webException.Status + "\n");
                 httpDownloadState.form.OnHttpResponse(httpDownloadState);
             }
+            catch (Exception exception)
+            {
+                Debugger.Log(0, "Exception", "HttpResponseCallback Exception!\nSource:" + exception.Source + "\nMessage: " + exception.Message + "\n");
+                httpDownloadState.form.OnHttpResponse(httpDownloadState);
+            }
         }
         // Handle, Read
         private static void HttpReadCallBack(IAsyncResult asyncResult)
         {
             // Each chunk queues the next read and returns. OnHttpResponse is called once, only
-            // after a zero-byte read or a WebException.
+            // after a zero-byte read or an exception.
             HttpDownloadState httpDownloadState = (HttpDownloadState)asyncResult.AsyncState;
             try
             {
@@ -341,6 +346,10 @@ namespace Servizio
             {
                 Debugger.Log(0, "Exception", "HttpReadCallBack Exception!\nSource:" + webException.Source + "\nMessage:" + webException.Message + "\nStatus: " + webException.Status + "\n");
             }
+            catch (Exception exception)
+            {
+                Debugger.Log(0, "Exception", "HttpReadCallBack Exception!\nSource:" + exception.Source + "\nMessage: " + exception.Message + "\n");
+            }
             httpDownloadState.form.OnHttpResponse(httpDownloadState);
         }    
         /// <summary>
@@ -353,8 +362,15 @@ namespace Servizio
             if (this != null && this.InvokeRequired)
             {
                 // Invoke blocks until the UI thread has run the call, so the response is closed
-                // there and not again here.
-                this.Invoke(new OnHttpResponseInvoker(this.OnHttpResponse), new object[] { httpDownloadState });
+                // there and not again here. Once the dialog is closed, Invoke throws and the
+                // response is dropped.
+                try
+                {
+                    this.Invoke(new OnHttpResponseInvoker(this.OnHttpResponse), new object[] { httpDownloadState });
+                }
+                catch (InvalidOperationException)
+                {
+                }
                 return;
             }
 
