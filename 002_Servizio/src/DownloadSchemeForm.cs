@@ -100,6 +100,10 @@ namespace Servizio
         public delegate void OnHttpResponseInvoker(HttpDownloadState httpRequestState);
 
         private States state;
+        /// <summary>
+        /// Shown for the Download step at Finish; Unknown once a valid scheme could not be saved.
+        /// </summary>
+        private Results downloadResult;
         private ArrayList schemeContent;
         private string schemePath;
         private Servizio.Controls.PanelXpStyle panelProgressInfo;
@@ -122,6 +126,7 @@ namespace Servizio
             InitializeComponent();
 
             state = States.Startup;
+            downloadResult = Results.Success;
             schemeContent = new ArrayList();
             this.schemePath = schemePath;
 
@@ -442,9 +447,10 @@ namespace Servizio
                             }
                             catch (Exception)
                             {
+                                downloadResult = Results.Unknown;
                             }
                             // Writer and stream are closed even when opening or writing throws.
-                            // The exception itself is discarded.
+                            // The exception only turns the result of the Download step to Unknown.
                             if (streamWriter != null)
                             {
                                 streamWriter.Close();
@@ -466,7 +472,7 @@ namespace Servizio
                     // is never reached.
                     if (progressBarDownload.Value == progressBarDownload.Maximum)
                     {
-                        SetState(States.Finish, Results.Success);
+                        SetState(States.Finish, downloadResult);
                     }
                     break;
             }
